@@ -1,4 +1,4 @@
-// Does Unity's part: starts the script and hands it each tap, read as "x y".
+// Does Unity's part: starts the script and hands it each tap.
 using System;
 using UnityEngine;
 

@@ -11,6 +11,7 @@ public class reklamInterstitial : MonoBehaviour {
         reklamObjesi = new InterstitialAd("YOUR_AD_UNIT_ID");
         // Each close requests a fresh ad, so later taps can show one.
         reklamObjesi.AdClosed += YeniReklamAl;
+        reklamObjesi.AdFailedToLoad += YeniReklamAl;
         // The handler ignores its arguments, so nulls work for the first request.
         YeniReklamAl(null, null);
         

@@ -12,7 +12,7 @@ public class AdRequest {
 
 public class InterstitialAd(string adUnitId) {
     bool loaded;
-    public event EventHandler AdClosed;
+    public event EventHandler AdClosed, AdFailedToLoad;
     public bool IsLoaded() => loaded;
 
     public void LoadAd(AdRequest request) {
