@@ -12,7 +12,8 @@ public class AdRequest {
 
 public class InterstitialAd(string adUnitId) {
     bool loaded;
-    public event EventHandler AdClosed, AdFailedToLoad;
+    public event EventHandler AdClosed;
+    public EventHandler AdFailedToLoad;
     public bool IsLoaded() => loaded;
 
     public void LoadAd(AdRequest request) {
