@@ -37,10 +37,10 @@ public class reklamInterstitial : MonoBehaviour {
 
     public void YeniReklamAl(System.Object sender, EventArgs args)
     {
-        AdRequest hdaire = new AdRequest.Builder().AddTestDevice("SIMULATOR")
+        AdRequest istek = new AdRequest.Builder().AddTestDevice("SIMULATOR")
             .AddTestDevice("YOUR_TEST_DEVICE_ID")
             .Build();
 
-        reklamObjesi.LoadAd(hdaire);
+        reklamObjesi.LoadAd(istek);
     }
 }
